@@ -17,4 +17,7 @@ while (aircraft.Health == 100 && time < 60) {
 			missile.SendMessage("OnCollisionEnter", new Collision { transform = aircraft });
 	}
 }
+missile.SetActive(true);
+while (missile.activeSelf)
+	missile.SendMessage("FixedUpdate");
 System.Console.WriteLine($"Hit at {time:F2} s: explosion at {explosion.position:F1}, aircraft health {aircraft.Health}");

@@ -21,6 +21,7 @@ public class AImissilescript : MonoBehaviour {
 		Randomnum=Random.Range(0,100);
 
 		timervalue = 0;
+		Explosionobjectcreated = null;
 	}
 
 	void Disableitnow ()
